@@ -1,0 +1,7 @@
+namespace HPCC.Cross.AppService
+{
+    public class AppServiceName
+    {
+        public const string HpccBackgroundServiceName = "HpCommandCenterBackgroundService";
+    }
+}
